@@ -10,7 +10,7 @@ namespace Ridley.Modules.Misc {
 
         public static implicit operator RoR2.SkillSlot(ExtraSkill extraSkillSlot)
         {
-            return (RoR2.SkillSlot)(sbyte)extraSkillSlot.Value;
+            return (RoR2.SkillSlot)extraSkillSlot.Value;
         }
 
         public static implicit operator ExtraSkill(RoR2.SkillSlot skillSlot)
